@@ -1,0 +1,9 @@
+namespace QualeLia.Abstraction
+{
+    /// <summary>
+    /// Empty placeholder type with no members; nothing in these models refers to it.
+    /// </summary>
+    public class Class1
+    {
+    }
+}
