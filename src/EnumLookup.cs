@@ -14,11 +14,9 @@ namespace QualeLia.Abstraction
         /// </summary>
         public static string GetDescription(this Enum enumValue)
         {
-            // First() throws when ToString() names no member, as happens for a value that is not
-            // defined in the enum, including combined flag values.
             return enumValue.GetType()
                 .GetMember(enumValue.ToString())
-                .First()
+                .FirstOrDefault()?
                 .GetCustomAttribute<DescriptionAttribute>()?.Description ?? string.Empty;
         }
 

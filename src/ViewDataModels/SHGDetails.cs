@@ -41,7 +41,7 @@ namespace QualeLia.Abstraction.ViewDataModels
         public string? SHGNo { get; set; }
 
         [Required(ErrorMessage = "Please enter SHG Name.")]
-        [RegularExpression("[a-zA-Z ]+$", ErrorMessage = "SHGNo allowed only alphabets.")]
+        [RegularExpression("[a-zA-Z ]+$", ErrorMessage = "SHGName allowed only alphabets.")]
         public string? SHGName { get; set; }
         public List<SHGMemberDetails>? shgMemberDetails { get; set; }
 

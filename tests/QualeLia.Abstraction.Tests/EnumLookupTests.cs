@@ -16,6 +16,7 @@ namespace QualeLia.Abstraction.Tests
         {
             Assert.Equal("Light blue", Shade.Sky.GetDescription());
             Assert.Equal("", EnumLookup.PermissionConstant.Admin.GetDescription());
+            Assert.Equal("", ((EnumLookup.PermissionConstant)9).GetDescription());
         }
     }
 }

@@ -22,6 +22,7 @@ namespace QualeLia.Abstraction.Tests
             Assert.Contains("Only numbers and up to 10 digits are acceptable.",
                 Errors(new MelaRegistrationDetails { ParticipantMoNo = "+91 9876543210", OTP = "1234" }));
             Assert.Contains("SHGNo allowed only digits.", Errors(new SHGDetails { SHGNo = "12A" }));
+            Assert.Contains("SHGName allowed only alphabets.", Errors(new SHGDetails { SHGName = "Group 7" }));
 
             Assert.Contains("Maximum 500 Characters Allowed",
                 Errors(new SubCategoryDetails { SubCategoryNameEn = new string('a', 501), SubCategoryNameGu = "x" }));
