@@ -23,10 +23,12 @@ namespace QualeLia.Abstraction.ViewDataModels
                 // Strips the composite wrapper, so "{0:dd/MM/yyyy HH:mm}" becomes "dd/MM/yyyy
                 // HH:mm".
                 dateFormat = dateFormat.Replace("{0:", "").Replace("}", "");
-                // ParseExact throws on text that does not match, for example "2024-01-05" against
-                // dd/MM/yyyy, so the error does not come back as a model state error.
-                var dateTime = DateTime.ParseExact(valueProviderResult.FirstValue, dateFormat, CultureInfo.InvariantCulture);
-                bindingContext.Result = ModelBindingResult.Success(dateTime);
+                // Text that does not match, for example "2024-01-05" against dd/MM/yyyy, becomes a
+                // model state error on the property with the framework's invalid-value message.
+                if (DateTime.TryParseExact(valueProviderResult.FirstValue, dateFormat, CultureInfo.InvariantCulture, DateTimeStyles.None, out var dateTime))
+                    bindingContext.Result = ModelBindingResult.Success(dateTime);
+                else
+                    bindingContext.ModelState.TryAddModelError(bindingContext.ModelName, bindingContext.ModelMetadata.ModelBindingMessageProvider.AttemptedValueIsInvalidAccessor(valueProviderResult.FirstValue, bindingContext.ModelMetadata.DisplayName ?? bindingContext.ModelMetadata.Name ?? bindingContext.ModelName));
             }
             return Task.CompletedTask;
         }

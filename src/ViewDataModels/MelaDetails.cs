@@ -46,8 +46,8 @@ namespace QualeLia.Abstraction.ViewDataModels
         [ModelBinder(BinderType = typeof(CustomDateTimeModelBinder))]
         public DateTime? RegistrationEndDate { get; set; }
         /// <summary>
-        /// The mela start and end dates use dd/MM/yyyy with no time, so posting a time fails
-        /// ParseExact.
+        /// The mela start and end dates use dd/MM/yyyy with no time, so a posted time does not
+        /// match and becomes a model state error.
         /// </summary>
         [Required(ErrorMessage = "Please select mela start date.")]
         [DataType(DataType.DateTime)]
