@@ -24,11 +24,13 @@ namespace QualeLia.Abstraction.ViewDataModels
                 // HH:mm".
                 dateFormat = dateFormat.Replace("{0:", "").Replace("}", "");
                 // Text that does not match, for example "2024-01-05" against dd/MM/yyyy, becomes a
-                // model state error on the property with the framework's invalid-value message.
+                // model state error on the property with the framework's invalid-value message,
+                // which ModelState builds from the attempted value and the property's display name.
+                bindingContext.ModelState.SetModelValue(bindingContext.ModelName, valueProviderResult);
                 if (DateTime.TryParseExact(valueProviderResult.FirstValue, dateFormat, CultureInfo.InvariantCulture, DateTimeStyles.None, out var dateTime))
                     bindingContext.Result = ModelBindingResult.Success(dateTime);
                 else
-                    bindingContext.ModelState.TryAddModelError(bindingContext.ModelName, bindingContext.ModelMetadata.ModelBindingMessageProvider.AttemptedValueIsInvalidAccessor(valueProviderResult.FirstValue, bindingContext.ModelMetadata.DisplayName ?? bindingContext.ModelMetadata.Name ?? bindingContext.ModelName));
+                    bindingContext.ModelState.TryAddModelError(bindingContext.ModelName, new FormatException(), bindingContext.ModelMetadata);
             }
             return Task.CompletedTask;
         }
