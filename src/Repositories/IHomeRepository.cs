@@ -1,25 +1,12 @@
 using QualeLia.Abstraction.ViewDataModels;
-
-
 using System.Collections.Generic;
-
 using System.Data;
-
-
-
 using System.Threading.Tasks;
 
-
-
 namespace QualeLia.Abstraction.Repositories
-
 {
     public interface IHomeRepository
-
     {
-
-        #region Melaa I
-
         Task<IEnumerable<MelaDetails>> GetPublishedMelaDetails();
         Task<MelaDetails> GetMelaDetailsByMelaId(long? melaId);
         /// <summary>
@@ -29,7 +16,6 @@ namespace QualeLia.Abstraction.Repositories
         Task<SHGDetails> GetSHGDetailsBySHGNo(string shgNo, long blockid);
         Task<List<SHGMemberDetails>> GetSHGMemberDetailsBySHGNo(string? shgNo);
         Task<List<MelaApplicationDetails>> GetMelaApplicationDetailsByMelaId(long Id);
-
 
         /// <summary>
         /// Subcategory images go in as a DataTable so the registration and its images are sent in
@@ -49,7 +35,6 @@ namespace QualeLia.Abstraction.Repositories
         /// Numbers are passed as longs, so any leading zero in the security code is lost before the
         /// check runs.
         /// </summary>
-        Task<ResponseMessage> CheckSecurityCodeForVarification(long securitycode, long shgmemid, long melaid, long mobileNo, string action); 
-        #endregion Melaa I
+        Task<ResponseMessage> CheckSecurityCodeForVarification(long securitycode, long shgmemid, long melaid, long mobileNo, string action);
     }
 }
