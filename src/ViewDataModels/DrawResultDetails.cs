@@ -9,11 +9,8 @@ namespace QualeLia.Abstraction.ViewDataModels
     /// </summary>
     public class DrawResultDetails
     {
-       
         public List<SelectedApplicantList> selectedApplicantList { get; set; }
-        
         public List<WaitingApplicantList> waitingApplicantList { get; set; }
-         
         public List<CancelledApplicantList> cancelledApplicantList { get; set; }
         public List<NotSelectedApplicantList> notSelectedApplicantList { get; set; }
         public List<SubCategoryImagesList> subcategoryimageslist { get; set; }
@@ -22,7 +19,5 @@ namespace QualeLia.Abstraction.ViewDataModels
         /// </summary>
         public int isDrawInitiated { get; set; }
         public Boolean IsDrawDone { get; set; }
-
-
     }
 }

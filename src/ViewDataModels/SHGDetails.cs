@@ -1,33 +1,20 @@
 using Microsoft.AspNetCore.Mvc;
-
 using System;
-
 using System.Collections.Generic;
-
 using System.ComponentModel.DataAnnotations;
 
-
-
 namespace QualeLia.Abstraction.ViewDataModels
-
 {
-
     /// <summary>
     /// Bank fields come from BankDetails, so validation of this model also runs the base class
     /// attributes.
     /// </summary>
     public class SHGDetails : BankDetails
-
     {
-
         #region Property Declarations
 
-
-
         public long? TotalPageCount { get; set; }
-
         public long? SHGId { get; set; }
-
         public long? SrNo { get; set; }
 
         /// <summary>
@@ -103,7 +90,5 @@ namespace QualeLia.Abstraction.ViewDataModels
         public string? HostName { get; set; }
 
         #endregion Property Declarations
-
     }
-
 }
