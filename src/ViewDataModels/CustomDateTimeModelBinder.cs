@@ -20,8 +20,8 @@ namespace QualeLia.Abstraction.ViewDataModels
             // keeps its default.
             if (!string.IsNullOrEmpty(dateFormat) && !string.IsNullOrEmpty(valueProviderResult.FirstValue))
             {
-                // Strips the composite wrapper, so "{0:dd/MM/yyyy HH:mm}" becomes "dd/MM/yyyy
-                // HH:mm".
+                // Strips the composite wrapper, so "{0:dd/MM/yyyy HH:mm}" becomes
+                // "dd/MM/yyyy HH:mm".
                 dateFormat = dateFormat.Replace("{0:", "").Replace("}", "");
                 // Text that does not match, for example "2024-01-05" against dd/MM/yyyy, becomes a
                 // model state error on the property with the framework's invalid-value message,
